@@ -10,7 +10,7 @@ namespace Alpha.WebPanel.Model.Entities
         public string Name { get; set; }
         public string Description { get; set; }
         [NotMapped]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public long? BagliId { get; set; }
         public long ApplicationId { get; set; }
         public string? SubUrl { get; set; }
